@@ -50,3 +50,13 @@ public class Waterfall : MonoBehaviour
 		}
 	}
 }
+
+public class Score
+{
+	public static int score;
+
+	public static void AddPoint()
+	{
+		score++;
+	}
+}
